@@ -47,9 +47,7 @@ class Program
         {
             for (int j = 0; j < contacts.GetLength(1); j++)
             {
-                // WriteLine puts each value on its own line; the appended space does not keep a
-                // row together.
-                System.Console.WriteLine(contacts[i, j] + " ");
+                System.Console.Write(contacts[i, j] + " ");
             }
             System.Console.WriteLine();
         }
@@ -67,7 +65,7 @@ class Program
         {
             foreach (int y in x)
             {
-                System.Console.WriteLine(y + " ");
+                System.Console.Write(y + " ");
             }
             System.Console.WriteLine();
         }

@@ -9,7 +9,7 @@ internal class Program
         double totalPrice = quantity * unitPrice;
         int firstNumber = 3;
         int secondNumber = 7;
-        int sum = quantity + secondNumber;
+        int sum = firstNumber + secondNumber;
         string firstName = "Bob";
         // Indexing an empty string here would throw.
         char firstInitial = firstName[0];
