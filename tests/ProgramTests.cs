@@ -5,12 +5,12 @@ using Xunit;
 // they share the console.
 public class ProgramTests
 {
-    private static string[] Run(string assemblyName, string input)
+    private static string[] Run(string assemblyName, string input, string culture = "")
     {
         System.Reflection.MethodInfo main = System.Reflection.Assembly.Load(assemblyName).GetType("Program")
             .GetMethod("Main", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
+        System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo(culture);
         System.IO.StringWriter output = new System.IO.StringWriter();
-        System.Globalization.CultureInfo.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
         System.Console.SetIn(new System.IO.StringReader(input));
         System.Console.SetOut(output);
         main.Invoke(null, System.Reflection.BindingFlags.DoNotWrapExceptions, null, new object[] { new string[0] }, null);
@@ -38,6 +38,15 @@ public class ProgramTests
         string[] lines = Run("Part001", "12/25/1990\n");
 
         Assert.Equal(new[] { "12/25/1990 00:00:00", "Tuesday, 25 December 1990", "" }, lines[^3..]);
+    }
+
+    [Fact]
+    public void Chapter9ReadsTheBirthdayMonthFirstUnderADayFirstCulture()
+    {
+        string[] lines = Run("Part001", "03/04/1990\n", "en-GB");
+
+        System.DateTime march4 = new System.DateTime(1990, 3, 4);
+        Assert.Equal(new[] { march4.ToString(), string.Format("{0:D}", march4), "" }, lines[^3..]);
     }
 
     [Fact]

@@ -82,10 +82,10 @@ class Program
 
         System.Console.WriteLine("Enter your birthday: (mm/dd/yyyy): ");
         string birthday_str = System.Console.ReadLine();
-        // Convert.ToDateTime parses with the current culture, so the mm/dd/yyyy prompt only
-        // matches where that culture reads month first; text it cannot parse throws
-        // FormatException, while null input yields DateTime.MinValue.
-        System.DateTime birthDate = System.Convert.ToDateTime(birthday_str);
+        // The invariant culture reads month first, as the mm/dd/yyyy prompt asks, whatever the
+        // current culture; text it cannot parse throws FormatException, while null input yields
+        // DateTime.MinValue.
+        System.DateTime birthDate = System.Convert.ToDateTime(birthday_str, System.Globalization.CultureInfo.InvariantCulture);
         System.Console.WriteLine(birthDate);
 
         string strFormatBirth = string.Format("{0:D}", birthDate);
